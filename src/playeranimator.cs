@@ -35,8 +35,6 @@ new public void  stopWallSlide (){
 	}
 
 new public void  Update (){
-		var no= true;
-		
 		counter+= Time.deltaTime*frameRate;
 		
 		// While isPunching is true the texture is frozen. Nothing here ever sets it back to false.
@@ -57,21 +55,21 @@ new public void  Update (){
 			// Facing only changes when |vx| exceeds 0.25, so a stopped player keeps the last
 			// direction for the idle, jump and fall images.
 			if(!(this.rigidbody2D.velocity.x<=0.25f) && !direction)direction= true;
-			if(!(this.rigidbody2D.velocity.x>=-0.25f) && direction == no)direction= false;
+			if(!(this.rigidbody2D.velocity.x>=-0.25f) && direction)direction= false;
 			if(!(this.rigidbody2D.velocity.x>=0.25f))if(!(this.rigidbody2D.velocity.x<=-0.25f))if(!(this.rigidbody2D.velocity.y>=0.25f))if(!(this.rigidbody2D.velocity.y<=-0.25f)){
-				if(this.renderer.material.mainTexture!= idleRight && direction == no)this.renderer.material.mainTexture= idleRight;
+				if(this.renderer.material.mainTexture!= idleRight && direction)this.renderer.material.mainTexture= idleRight;
 				if(this.renderer.material.mainTexture!= idleLeft && !direction)this.renderer.material.mainTexture= idleLeft;
 			}
 			
 			// Jump and fall are checked after idle and assign without comparing first, so when
 			// |vy| > 2 they win over the idle texture.
 			if(!(this.rigidbody2D.velocity.y<=2)){
-				if(direction == no)this.renderer.material.mainTexture= jumpRight;
+				if(direction)this.renderer.material.mainTexture= jumpRight;
 				if(!direction)this.renderer.material.mainTexture= jumpLeft;
 			}
 			
 			if(!(this.rigidbody2D.velocity.y>=-2)){
-				if(direction == no)this.renderer.material.mainTexture= fallingRight;
+				if(direction)this.renderer.material.mainTexture= fallingRight;
 				if(!direction)this.renderer.material.mainTexture= fallingLeft;
 			}
 			
